@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Web;
-using System.Web.Caching;
 
 namespace ComponentArt.Licensing.Providers
 {
